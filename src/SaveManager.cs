@@ -1,0 +1,12 @@
+/// <summary>
+/// Holds the saved game's player.
+/// </summary>
+public static class SaveManager
+{
+    static PlayerController player = new();
+
+    public static PlayerController PlayerController()
+    {
+        return player;
+    }
+}
